@@ -1,8 +1,9 @@
 /*
  * Simulates the forced two-mass spring-damper model with explicit Euler steps. The public EulerL()
- * first zeroes the state fields through AnfangswerteNullen and allocates series of length n. For
- * each index i it then calls EulerL(i), which advances the shared fields z1e to z4e by one step of
- * width h, and copies the new state and the time h·i into the series.
+ * reads the inputs from Eingaben1, zeroes the state fields through AnfangswerteNullen and allocates
+ * series of length n. For each index i it then calls EulerL(i), which advances the shared fields
+ * z1e to z4e by one step of width h, copies the new state and the time h·i into the series, and
+ * returns the displacement of m1.
  */
 using System;
 using System.Windows.Forms;
@@ -59,7 +60,9 @@ namespace UserInterface_01
         // Euler-Verfahren explizit
         public double[] EulerL()
         {
-            
+            m1 = Eingaben1.m1; m2 = Eingaben1.m2; c1 = Eingaben1.c1; c2 = Eingaben1.c2;
+            d1 = Eingaben1.d1; d2 = Eingaben1.d2; F = Eingaben1.F; w = Eingaben1.w; h = Eingaben1.h;
+            n = Convert.ToInt32(Eingaben1.tend / h);
             AnfangswerteNullen();
 
             //Datenreihen mit passender Anzahl erzeugen:
@@ -92,7 +95,7 @@ namespace UserInterface_01
 
 
             }
-            return EulerL();
+            return z1e_plot;
         }
 
         private void AnfangswerteNullen()

@@ -5,7 +5,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using static System.Windows.Forms.DataVisualization.Charting.SeriesChartType;
-using static System.Windows.Forms.DataVisualization.Charting.StripLineStyle;
 using static System.Drawing.Color;
 using System.Windows.Forms.DataVisualization.Charting;
 

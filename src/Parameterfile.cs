@@ -177,11 +177,11 @@ namespace UserInterface_01
                     cbx_Heun_nl.Checked = true;
                 }
 
-                // In project mode the calculation starts at once through the same click handler
-                // the user would trigger.
+                // In project mode the calculation starts at once through btnProjektLaden, which
+                // runs the steps of the Berechnen button.
                 if (Projektladen)
                 {
-                    btnBerechnen.PerformClick();
+                    btnProjektLaden();
                 }
             }
 
@@ -390,9 +390,6 @@ namespace UserInterface_01
             // Set before the dialog is shown, so a later Speichern writes even when this dialog is
             // cancelled.
             wert = true;
-            // Speichern writes to this path, which is taken from the open dialog and so is the
-            // file last chosen in Laden or that dialog's current FileName.
-            filename = ofd.FileName;
 
             // Declared outside the try so that the finally block can close the writer if it was
             // created.
@@ -449,6 +446,8 @@ namespace UserInterface_01
                  // Only a confirmed save writes a file; a cancel leaves writer null.
                  if (sfd.ShowDialog() == DialogResult.OK)
                  {
+                // Speichern writes to the file chosen here from now on.
+                filename = sfd.FileName;
                 //Serialisierungstest
 
                 DataContractSerializer serializer = new DataContractSerializer(typeof(ParameterSerealisieren));

@@ -507,6 +507,23 @@ namespace UserInterface_01
             // OverflowException.
             n = Convert.ToInt32(tend / h);
         }
+
+        /// <summary>
+        /// Runs Berechnung for one method with the given inputs, as the charts do, for the live
+        /// Simulation, and returns time and displacement of both masses. The form's own inputs and
+        /// fields are restored afterwards.
+        /// </summary>
+        internal double[][] Simulationsdaten(Parameter eingaben, bool linear, bool euler, bool rk, bool heun)
+        {
+            Parameter gespeichert = Eingaben1;
+            Eingaben1 = eingaben;
+            Linear = linear; Be_Euler = euler; Be_RK = rk; Be_Heun = heun;
+            Berechnung();
+            Be_Euler = false; Be_RK = false; Be_Heun = false;
+            Eingaben1 = gespeichert;
+            Parameter_auslesen();
+            return new[] { Zeit, Auslenkung_m1, Auslenkung_m2 };
+        }
         #endregion
         #region -- Events Sonstiges --
         /// <summary>
