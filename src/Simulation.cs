@@ -43,6 +43,7 @@ namespace UserInterface_01
         int zaehler;
         List<Tuple<string, bool, bool, bool, bool>> Verfahren = new List<Tuple<string, bool, bool, bool, bool>>();
         List<double[][]> Verlaeufe = new List<double[][]>(); // je Verfahren: Zeit, Auslenkung m1, Auslenkung m2
+        List<double> Maxima = new List<double>(); // je Verfahren: größte Auslenkung, für den Maßstab
         int Schritt; // aktueller Index in den Verläufen
 
         /// <summary>
@@ -51,9 +52,17 @@ namespace UserInterface_01
         private void Berechnen()
         {
             Verlaeufe.Clear();
+            Maxima.Clear();
             foreach (var v in Verfahren)
             {
-                Verlaeufe.Add(vs.Simulationsdaten(Eingaben1, v.Item2, v.Item3, v.Item4, v.Item5));
+                double[][] verlauf = vs.Simulationsdaten(Eingaben1, v.Item2, v.Item3, v.Item4, v.Item5);
+                double max = 1e-12;
+                for (int i = 0; i < verlauf[1].Length; i++)
+                {
+                    max = Math.Max(max, Math.Max(Math.Abs(verlauf[1][i]), Math.Abs(verlauf[2][i])));
+                }
+                Verlaeufe.Add(verlauf);
+                Maxima.Add(max);
             }
             Schritt = 0;
             lblw_Sim.Text = "Frequency Ratio: " + Eingaben1.w.ToString("0.0") + " 1/s";
@@ -135,11 +144,7 @@ namespace UserInterface_01
                 {
                     continue;
                 }
-                double max = 1e-12;
-                for (int i = 0; i < verlauf[1].Length; i++)
-                {
-                    max = Math.Max(max, Math.Max(Math.Abs(verlauf[1][i]), Math.Abs(verlauf[2][i])));
-                }
+                double max = Maxima[k];
                 float mitte = breite * k + breite / 2f;
                 float y1 = 150 + (float)(verlauf[1][index] / max * 60);
                 float y2 = 330 + (float)(verlauf[2][index] / max * 60);
