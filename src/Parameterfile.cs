@@ -110,11 +110,11 @@ namespace UserInterface_01
             {
 
                 // The file must match the data contract of ParameterSerealisieren. A missing file,
-                // unreadable XML or a mismatched contract throws out of this method.
+                // unreadable XML or a mismatched contract throws out of this method, after the
+                // file is closed.
                 DataContractSerializer serializer = new DataContractSerializer(typeof(ParameterSerealisieren));
-                FileStream fs = new FileStream(ofd.FileName, FileMode.Open);
-                ps = (ParameterSerealisieren)serializer.ReadObject(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(ofd.FileName, FileMode.Open))
+                    ps = (ParameterSerealisieren)serializer.ReadObject(fs);
 
                 // Each assignment raises ValueChanged, so num_ValueChanged re-reads the fields and
                 // recolors the controls after every line. A value outside a control's Minimum or
@@ -138,44 +138,25 @@ namespace UserInterface_01
                 numv1.Value = Convert.ToDecimal(ps.Z3);
                 numv2.Value = Convert.ToDecimal(ps.Z4);
 
-                // A flag that is true checks its box, and each check fires cbx_CheckedChanged,
-                // which recolors the start button. A false flag leaves a box that is already
-                // checked as it is.
+                // Each box takes its flag, and each change fires cbx_CheckedChanged, which
+                // recolors the start button.
                 e_l = ps.E_L;
-                if (e_l == true)
-                {
-                    cbx_E_l.Checked = true;
-                }
+                cbx_E_l.Checked = e_l;
 
                 rk_l = ps.RK_L;
-                if (rk_l == true)
-                {
-                    cbx_RK_l.Checked = true;
-                }
+                cbx_RK_l.Checked = rk_l;
 
                 heun_l = ps.HEUN_L;
-                if (heun_l == true)
-                {
-                    cbx_Heun_l.Checked = true;
-                }
+                cbx_Heun_l.Checked = heun_l;
 
                 e_nl = ps.E_NL;
-                if (e_nl == true)
-                {
-                    cbx_E_nl.Checked = true;
-                }
+                cbx_E_nl.Checked = e_nl;
 
                 rk_nl = ps.RK_NL;
-                if (rk_nl == true)
-                {
-                    cbx_RK_nl.Checked = true;
-                }
+                cbx_RK_nl.Checked = rk_nl;
 
                 heun_nl = ps.HEUN_NL;
-                if (heun_nl == true)
-                {
-                    cbx_Heun_nl.Checked = true;
-                }
+                cbx_Heun_nl.Checked = heun_nl;
 
                 // In project mode the calculation starts at once through btnProjektLaden, which
                 // runs the steps of the Berechnen button.
@@ -220,39 +201,20 @@ namespace UserInterface_01
             ps.Z3 = Convert.ToDouble(numv1.Value);
             ps.Z4 = Convert.ToDouble(numv2.Value);
 
-            // A checked box sets both the member flag and the matching property of ps; an
-            // unchecked box leaves the value already held in ps.
-            if (cbx_E_l.Checked)
-            {
-                e_l = true;
-                ps.E_L = e_l;
-            }
-            if (cbx_RK_l.Checked)
-            {
-                rk_l = true;
-                ps.RK_L = rk_l;
-            }
-            if (cbx_Heun_l.Checked)
-            {
-                heun_l = true;
-                ps.HEUN_L = heun_l;
-            }
+            // Each box sets both the member flag and the matching property of ps.
+            e_l = cbx_E_l.Checked;
+            ps.E_L = e_l;
+            rk_l = cbx_RK_l.Checked;
+            ps.RK_L = rk_l;
+            heun_l = cbx_Heun_l.Checked;
+            ps.HEUN_L = heun_l;
 
-            if (cbx_E_nl.Checked)
-            {
-                e_nl = true;
-                ps.E_NL = e_nl;
-            }
-            if (cbx_RK_nl.Checked)
-            {
-                rk_nl = true;
-                ps.RK_NL = rk_nl;
-            }
-            if (cbx_Heun_nl.Checked)
-            {
-                heun_nl = true;
-                ps.HEUN_NL = heun_nl;
-            }
+            e_nl = cbx_E_nl.Checked;
+            ps.E_NL = e_nl;
+            rk_nl = cbx_RK_nl.Checked;
+            ps.RK_NL = rk_nl;
+            heun_nl = cbx_Heun_nl.Checked;
+            ps.HEUN_NL = heun_nl;
             
             //Neuen Variablen zuweisen
             m1 = Convert.ToDouble(numm1.Value);
@@ -349,47 +311,25 @@ namespace UserInterface_01
             ps.Z4 = Convert.ToDouble(numv2.Value);
 
         
-            if (cbx_E_l.Checked)
-            {
-                e_l = true;
-                ps.E_L = e_l;
-            }
-            if (cbx_RK_l.Checked)
-            {
-                rk_l = true;
-                ps.RK_L = rk_l;
-            }
-            if (cbx_Heun_l.Checked)
-            {
-                heun_l = true;
-                ps.HEUN_L = heun_l;
-            }
+            e_l = cbx_E_l.Checked;
+            ps.E_L = e_l;
+            rk_l = cbx_RK_l.Checked;
+            ps.RK_L = rk_l;
+            heun_l = cbx_Heun_l.Checked;
+            ps.HEUN_L = heun_l;
 
-            if (cbx_E_nl.Checked)
-            {
-                e_nl = true;
-                ps.E_NL = e_nl;
-            }
-            if (cbx_RK_nl.Checked)
-            {
-                rk_nl = true;
-                ps.RK_NL = rk_nl;
-            }
-            if (cbx_Heun_nl.Checked)
-            {
-                heun_nl = true;
-                ps.HEUN_NL = heun_nl;
-            }
+            e_nl = cbx_E_nl.Checked;
+            ps.E_NL = e_nl;
+            rk_nl = cbx_RK_nl.Checked;
+            ps.RK_NL = rk_nl;
+            heun_nl = cbx_Heun_nl.Checked;
+            ps.HEUN_NL = heun_nl;
 
             // Same filter as the load dialog, so saved files keep the .Xml pattern.
             sfd.Filter = "Textdateien |*.Xml|Alle Dateien|*.*";
             sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             sfd.FileName = "";
             sfd.Title = "Save Textfile";
-
-            // Set before the dialog is shown, so a later Speichern writes even when this dialog is
-            // cancelled.
-            wert = true;
 
             // Declared outside the try so that the finally block can close the writer if it was
             // created.
@@ -447,6 +387,7 @@ namespace UserInterface_01
                  if (sfd.ShowDialog() == DialogResult.OK)
                  {
                 // Speichern writes to the file chosen here from now on.
+                wert = true;
                 filename = sfd.FileName;
                 //Serialisierungstest
 
@@ -764,8 +705,9 @@ namespace UserInterface_01
             // Updates the shared counter before the compare check reads it.
             Zaehler_pf();
 
-            // In compare mode the button turns red again as soon as any solver is checked.
-            if (cbxVergleichen.Checked & zaehler_pf > 0)
+            // In compare mode the button turns red again as soon as more than one solver is
+            // checked.
+            if (cbxVergleichen.Checked & zaehler_pf > 1)
             {
                 btnBerechnen.FlatAppearance.MouseOverBackColor = Color.Red;
                 btnBerechnen.ForeColor = Color.DarkRed;

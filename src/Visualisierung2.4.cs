@@ -151,7 +151,7 @@ namespace UserInterface_01
             Auslenkung_m1 = new double[n];
             Auslenkung_m2 = new double[n];
             // The two Poincaré buffers have a fixed length of 2002 whatever n is; ii below is the
-            // write index into both.
+            // write index into both, and samples beyond the 2002nd are not kept.
             AuslenkungSchnitt = new double[2002];
             GeschwindigkeitSchnitt = new double[2002];
             Geschwindigkeit_m1 = new double[n];
@@ -224,7 +224,7 @@ namespace UserInterface_01
                 // or is exactly zero (as at i = 0). This happens twice per forcing period 2π/w: w
                 // = 2 and h = 0.01 give a period of about 314 steps, so one sample about every 157
                 // steps. The loop stops at i = n−3, which is compared with n−2.
-                if ((Math.Sin(w * h * i) < 0 && Math.Sin(w * h * (i + 1)) > 0) || (Math.Sin(w * h * i) > 0 && Math.Sin(w * h * (i + 1)) < 0) || Math.Sin(w * h * i) == 0)
+                if (ii < AuslenkungSchnitt.Length && ((Math.Sin(w * h * i) < 0 && Math.Sin(w * h * (i + 1)) > 0) || (Math.Sin(w * h * i) > 0 && Math.Sin(w * h * (i + 1)) < 0) || Math.Sin(w * h * i) == 0))
                 {
                     AuslenkungSchnitt[ii] = Auslenkung_m1[i];
                     GeschwindigkeitSchnitt[ii] = Geschwindigkeit_m1[i];
@@ -355,22 +355,23 @@ namespace UserInterface_01
             z3_k1 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * z1 + c2 * z2 - (d1 + d2) * z3 + d2 * z4 + a);
             z4_k1 = (1 / m2) * (c2 * z1 - c2 * z2 + d2 * z3 - d2 * z4 - a);
 
-            // Each later stage takes the start-of-step slope of the same component and adds h/2
-            // times that component's previous stage; stage 4 below adds h times stage 3.
-            z1_k2 = z3 + (h / 2.0) * z1_k1;
-            z2_k2 = z4 + (h / 2.0) * z2_k1;
-            z3_k2 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * z1 + c2 * z2 - (d1 + d2) * z3 + d2 * z4 + a) + (h / 2.0) * z3_k1;
-            z4_k2 = (1 / m2) * (c2 * z1 - c2 * z2 + d2 * z3 - d2 * z4 - a) + (h / 2.0) * z4_k1;
+            // Each later stage takes the slopes at the state that the stage before it reaches:
+            // h/2 along stage 1 for stage 2, h/2 along stage 2 for stage 3 and h along stage 3
+            // for stage 4.
+            z1_k2 = z3 + (h / 2.0) * z3_k1;
+            z2_k2 = z4 + (h / 2.0) * z4_k1;
+            z3_k2 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * (z1 + (h / 2.0) * z1_k1) + c2 * (z2 + (h / 2.0) * z2_k1) - (d1 + d2) * (z3 + (h / 2.0) * z3_k1) + d2 * (z4 + (h / 2.0) * z4_k1) + a);
+            z4_k2 = (1 / m2) * (c2 * (z1 + (h / 2.0) * z1_k1) - c2 * (z2 + (h / 2.0) * z2_k1) + d2 * (z3 + (h / 2.0) * z3_k1) - d2 * (z4 + (h / 2.0) * z4_k1) - a);
 
-            z1_k3 = z3 + (h / 2.0) * z1_k2;
-            z2_k3 = z4 + (h / 2.0) * z2_k2;
-            z3_k3 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * z1 + c2 * z2 - (d1 + d2) * z3 + d2 * z4 + a) + (h / 2.0) * z3_k2;
-            z4_k3 = (1 / m2) * ((c2 * z1) - c2 * z2 + d2 * z3 - d2 * z4 - a) + (h / 2.0) * z4_k2;
+            z1_k3 = z3 + (h / 2.0) * z3_k2;
+            z2_k3 = z4 + (h / 2.0) * z4_k2;
+            z3_k3 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * (z1 + (h / 2.0) * z1_k2) + c2 * (z2 + (h / 2.0) * z2_k2) - (d1 + d2) * (z3 + (h / 2.0) * z3_k2) + d2 * (z4 + (h / 2.0) * z4_k2) + a);
+            z4_k3 = (1 / m2) * ((c2 * (z1 + (h / 2.0) * z1_k2)) - c2 * (z2 + (h / 2.0) * z2_k2) + d2 * (z3 + (h / 2.0) * z3_k2) - d2 * (z4 + (h / 2.0) * z4_k2) - a);
 
-            z1_k4 = z3 + h * z1_k3;
-            z2_k4 = z4 + h * z2_k3;
-            z3_k4 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * z1 + c2 * z2 - (d1 + d2) * z3 + d2 * z4 + a) + h * z3_k3;
-            z4_k4 = (1 / m2) * (c2 * z1 - c2 * z2 + d2 * z3 - d2 * z4 - a) + h * z4_k3;
+            z1_k4 = z3 + h * z3_k3;
+            z2_k4 = z4 + h * z4_k3;
+            z3_k4 = (1 / m1) * (F * Math.Sin(w * h * i) - (c1 + c2) * (z1 + h * z1_k3) + c2 * (z2 + h * z2_k3) - (d1 + d2) * (z3 + h * z3_k3) + d2 * (z4 + h * z4_k3) + a);
+            z4_k4 = (1 / m2) * (c2 * (z1 + h * z1_k3) - c2 * (z2 + h * z2_k3) + d2 * (z3 + h * z3_k3) - d2 * (z4 + h * z4_k3) - a);
 
             // If all four stages of a component equal s, the update reduces to z + h·s.
             z1 = z1 + (h / 6.0) * (z1_k1 + 2 * z1_k2 + 2 * z1_k3 + z1_k4);

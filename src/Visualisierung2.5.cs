@@ -201,8 +201,8 @@ namespace UserInterface_01
 
             // The trackbar counts in tenths, so the value is rounded. For example, w = 1.234 gives
             // 12.34, which Convert.ToInt32 rounds to 12. The slider therefore moves about once
-            // every 100 ticks.
-            trkPoincare.Value = Convert.ToInt32(w / 0.1);
+            // every 100 ticks. Beyond its Maximum the slider stays at its end while w goes on.
+            trkPoincare.Value = Math.Min(Convert.ToInt32(w / 0.1), trkPoincare.Maximum);
             LiveSchnitt();
 
         }
@@ -281,12 +281,13 @@ namespace UserInterface_01
             // points of the previous one.
             chtPoincare.Series[6].Points.Clear();
             chtPoincare.Series[7].Points.Clear();
-            // The loop stops at pss1.Length - 3, so k + 1 always stays inside the array.
+            // The loop stops at pss1.Length - 3, so k + 1 always stays inside the array, or once
+            // the buffers are full.
             // sin(w·h·k) changes sign every half period π/w, so this test collects two samples per
             // excitation period. Example: w = 1 and tP = 100 give crossings at t = m·π for m = 0
             // to 31 (31·π ≈ 97.4, 32·π ≈ 100.5), so i ends at 32. The sample at k = 0 is caught by
             // the equality branch, because sin(0) is exactly 0.
-            for (int k = 0; k < pss1.Length - 2; k++)
+            for (int k = 0; k < pss1.Length - 2 && i < AuslenkungSchnitt.Length; k++)
             {
                 //Das ist die eigentliche Schnittstelle, mit der die rote Farbe erkannt wird. Immer kurz vor oder nach dem Punkt 2*PI/w wird die Phase erkannt
                 //Der Sinus * den vergangenen Zeiten wird berücksichtigt.
@@ -1051,6 +1052,7 @@ namespace UserInterface_01
                 // ShowDialog blocks until the dialog is closed. The visibility check is not run
                 // again afterwards.
                 auswahl.ShowDialog();
+                auswahl.Dispose();
             }
         }
 

@@ -34,8 +34,13 @@ namespace UserInterface_01.Tests
             if (verfahren == "E") return new[] { s0, v1Euler };
             if (verfahren == "RK")
             {
-                double A = (-(c1 + c2) * s0 + nl) / m1, k2 = A + h / 2 * A, k3 = A + h / 2 * k2, k4 = A + h * k3;
-                return new[] { s0, h / 6 * (A + 2 * k2 + 2 * k3 + k4) };
+                // Each stage takes the slopes at the state that the stage before it reaches; the
+                // nonlinear force stays at its start-of-step value.
+                Func<double[], double[]> f = z => new[] { z[2], z[3], (-(c1 + c2) * z[0] + c2 * z[1] - (d1 + d2) * z[2] + d2 * z[3] + nl) / m1, (c2 * z[0] - c2 * z[1] + d2 * z[2] - d2 * z[3] - nl) / m2 };
+                Func<double[], double, double[], double[]> plus = (z, c, k) => z.Select((x, i) => x + c * k[i]).ToArray();
+                double[] y = { s0, 0, 0, 0 }, k1 = f(y), k2 = f(plus(y, h / 2, k1)), k3 = f(plus(y, h / 2, k2)), k4 = f(plus(y, h, k3));
+                double[] y1 = plus(plus(plus(plus(y, h / 6, k1), h / 3, k2), h / 3, k3), h / 6, k4);
+                return new[] { y1[0], y1[2] };
             }
             // Heun: Euler predicts, the correction averages the slopes.
             double s1 = s0 + h / 2 * v1Euler, s2 = h / 2 * v2Euler;
@@ -122,6 +127,23 @@ namespace UserInterface_01.Tests
             Hilfe.Rufe(vs, "BtnPoincare_Click");
             Assert.IsFalse(Hilfe.Feld<Timer>(vs, "timPoincare").Enabled);
             Assert.AreEqual("Start", Hilfe.Feld<Button>(vs, "btnPoincare").Text);
+
+            // Dragged to w = 0, every step lies on the section.
+            TrackBar trk = Hilfe.Feld<TrackBar>(vs, "trkPoincare");
+            trk.Value = 0;
+            Hilfe.Rufe(vs, "TrkPoincare_Scroll");
+            Assert.Greater(Diagramm(vs, "chtPoincare").Series[7].Points.Count, 0);
+            // From the slider's end the sweep goes on beyond it.
+            Hilfe.Feld<NumericUpDown>(vs, "numPoincare").Value = 1;
+            trk.Value = trk.Maximum;
+            Hilfe.Rufe(vs, "TrkPoincare_Scroll");
+            for (int i = 0; i < 60; i++) Hilfe.Rufe(vs, "TimPoincare_Tick");
+            Assert.AreEqual(trk.Maximum, trk.Value);
+            Assert.AreEqual("w=" + (trk.Maximum * 0.1 + 0.06).ToString("0.000"), Hilfe.Feld<Label>(vs, "lbl_w_Poincare").Text);
+
+            // A run over more forcing half-periods than the section buffer holds.
+            vs = Hilfe.Ergebnisse(Hilfe.Eingaben(tend: 320, w: 20), "cbx_E_l");
+            Assert.AreEqual(2002, Diagramm(vs, "chtPoincare").Series[0].Points.Count);
         }
 
         [Test]

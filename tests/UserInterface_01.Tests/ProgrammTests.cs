@@ -75,12 +75,18 @@ namespace UserInterface_01.Tests
         {
             string datei = Path.Combine(ordner, "projekt.xml");
             var pf = Hilfe.Parameterform("cbx_RK_l", "cbx_Heun_nl");
+            // "Save as" cancelled: Save has no file yet.
+            Hilfe.Beantworten(() => Hilfe.Rufe(pf, "SpeichernUnterToolStripMenuItem_Click"), f => f.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
+            var meldungen = Hilfe.Beantworten(() => Hilfe.Rufe(pf, "SpeichernToolStripMenuItem_Click"), f => Hilfe.Knopf(f, DialogResult.OK));
+            StringAssert.Contains("Create new file befor save it!", meldungen.Single());
+
             Zahl(pf, "numm1").Value = 150;
             Hilfe.Beantworten(() => Hilfe.Rufe(pf, "SpeichernUnterToolStripMenuItem_Click"), f => Hilfe.Datei(f, datei));
             StringAssert.Contains("150", File.ReadAllText(datei));
 
-            // Speichern writes to the file chosen in "Save as".
+            // Speichern writes to the file chosen in "Save as", with a method unticked since.
             Zahl(pf, "numd1").Value = 12;
+            ((CheckBox)pf.Controls["cbx_Heun_nl"]).Checked = false;
             Hilfe.Rufe(pf, "SpeichernToolStripMenuItem_Click");
 
             Parameterfile geladen = null;
@@ -91,7 +97,7 @@ namespace UserInterface_01.Tests
                 Assert.AreEqual(150m, Zahl(geladen, "numm1").Value);
                 Assert.AreEqual(12m, Zahl(geladen, "numd1").Value);
                 var verfahren = new[] { "cbx_E_l", "cbx_RK_l", "cbx_Heun_l", "cbx_E_nl", "cbx_RK_nl", "cbx_Heun_nl" };
-                CollectionAssert.AreEqual(new[] { false, true, false, false, false, true }, verfahren.Select(v => ((CheckBox)geladen.Controls[v]).Checked));
+                CollectionAssert.AreEqual(new[] { false, true, false, false, false, false }, verfahren.Select(v => ((CheckBox)geladen.Controls[v]).Checked));
                 geladen.DialogResult = DialogResult.Cancel;
             });
             Assert.IsNotNull(geladen);
