@@ -218,13 +218,14 @@ namespace UserInterface_01
             Int32 ii = 0;
 
             //Berechnung der Schnitte.
-            for (int i = 0; i < Auslenkung_m1.Length - 2; i++)
+            for (int i = 0; i < Auslenkung_m1.Length - 2 && ii < AuslenkungSchnitt.Length; i++)
             {
                 // Samples step i when the forcing phase sin(w·h·i) changes sign between i and i+1,
                 // or is exactly zero (as at i = 0). This happens twice per forcing period 2π/w: w
                 // = 2 and h = 0.01 give a period of about 314 steps, so one sample about every 157
-                // steps. The loop stops at i = n−3, which is compared with n−2.
-                if (ii < AuslenkungSchnitt.Length && ((Math.Sin(w * h * i) < 0 && Math.Sin(w * h * (i + 1)) > 0) || (Math.Sin(w * h * i) > 0 && Math.Sin(w * h * (i + 1)) < 0) || Math.Sin(w * h * i) == 0))
+                // steps. The loop stops at i = n−3, which is compared with n−2, or once the buffers
+                // are full.
+                if ((Math.Sin(w * h * i) < 0 && Math.Sin(w * h * (i + 1)) > 0) || (Math.Sin(w * h * i) > 0 && Math.Sin(w * h * (i + 1)) < 0) || Math.Sin(w * h * i) == 0)
                 {
                     AuslenkungSchnitt[ii] = Auslenkung_m1[i];
                     GeschwindigkeitSchnitt[ii] = Geschwindigkeit_m1[i];
