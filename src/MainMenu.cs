@@ -9,16 +9,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
-using Forms = System.Windows.Forms;
-using Charting = System.Windows.Forms.DataVisualization.Charting;
-using static System.Environment;
-using static System.IO.Directory;
-using static System.IO.Path;
-using static System.IO.File;
 
 namespace UserInterface_01
 {
@@ -79,13 +70,13 @@ namespace UserInterface_01
             // Centres the picture in the panel once at load: a 1013 by 388 panel and a 242 by 358
             // picture give (506 − 121, 194 − 179) = (385, 15).
             picVisu.Location = new Point(panContainer.Width / 2 - picVisu.Width / 2, panContainer.Height / 2 - picVisu.Height / 2);
-            lblZeit.Text = DateTime.Now.ToLongDateString().ToString() + " " + DateTime.Now.ToLongTimeString().ToString();
+            lblZeit.Text = DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString();
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
             // Each tick overwrites the label with the time alone, so the date written at load
             // shows only until the first tick.
-            lblZeit.Text = DateTime.Now.ToLongTimeString().ToString();
+            lblZeit.Text = DateTime.Now.ToLongTimeString();
         }
 
         private void PicVisu_GIF_Click(object sender, EventArgs e)

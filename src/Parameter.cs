@@ -2,11 +2,6 @@
  * Carries the inputs of one calculation as a set of double properties, and Berechnung receives an
  * instance through its constructor.
  */
-using System.Drawing;
-using System.Windows.Forms;
-using static System.Windows.Forms.DataVisualization.Charting.SeriesChartType;
-using static System.Drawing.Color;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace UserInterface_01
 {
