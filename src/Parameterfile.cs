@@ -66,7 +66,7 @@ namespace UserInterface_01
         /// Stays false until Laden or SpeichernUnter has run; Speichern writes to disk only when it
         /// is true.
         /// </summary>
-        bool wert = false;
+        bool dateiBekannt = false;
         /// <summary>
         /// One shared instance: Laden replaces it with the deserialized object, and the save paths
         /// overwrite its properties before writing it.
@@ -93,7 +93,7 @@ namespace UserInterface_01
         void Laden()
         {
             // Set before the dialog is shown. A cancel also closes this form further down.
-            wert = true;
+            dateiBekannt = true;
             // Filter pairs are display text and pattern, so the dialog offers *.Xml first and all
             // files second.
             ofd.Filter = "Textdateien |*.Xml|Alle Dateien|*.*";
@@ -264,7 +264,7 @@ namespace UserInterface_01
 
             // Without a prior Laden or SpeichernUnter nothing is written, and the menu handler
             // then shows a hint.
-            if (wert == true)
+            if (dateiBekannt == true)
             {
                 //Serialisierungstest
 
@@ -387,7 +387,7 @@ namespace UserInterface_01
                  if (sfd.ShowDialog() == DialogResult.OK)
                  {
                 // Speichern writes to the file chosen here from now on.
-                wert = true;
+                dateiBekannt = true;
                 filename = sfd.FileName;
                 //Serialisierungstest
 
@@ -565,7 +565,7 @@ namespace UserInterface_01
         private void SpeichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Speichern();
-            if (wert == false)
+            if (dateiBekannt == false)
             {
                 MessageBox.Show("Create new file befor save it!", "Attention!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -579,9 +579,9 @@ namespace UserInterface_01
         private void abbrechenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Yes brings the main menu back and closes this screen; No keeps the current input.
-            DialogResult retrueval = MessageBox.Show("Do you want to cancel the Calculation?", "Attention", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult antwort = MessageBox.Show("Do you want to cancel the Calculation?", "Attention", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            if (retrueval == DialogResult.Yes)
+            if (antwort == DialogResult.Yes)
             {
                 hm.Show();
                 Close();

@@ -252,7 +252,7 @@ namespace UserInterface_01
             for (int j = 0; j < wn; j++)
             {
 
-                Int32 InetrationsWert = Convert.ToInt16(tend / 20); // Integrationswert
+                Int32 Integrationswert = Convert.ToInt16(tend / 20);
 
 
                 // The increment comes before use, so the first pass runs at 0.2 and never at 0.
@@ -828,12 +828,12 @@ namespace UserInterface_01
         /// </summary>
         private void btnAuswahl_Click(object sender, EventArgs e)
         {
-            Auswahl Aus2 = new Auswahl(this, sm1_E_l_vs, sm2_E_l_vs, vm1_E_l_vs, vm2_E_l_vs, w_E_l_vs, ph_E_l_vs, poin_E_l_vs, sm1_RK_l_vs,
+            Auswahl auswahl = new Auswahl(this, sm1_E_l_vs, sm2_E_l_vs, vm1_E_l_vs, vm2_E_l_vs, w_E_l_vs, ph_E_l_vs, poin_E_l_vs, sm1_RK_l_vs,
                 sm2_RK_l_vs, vm1_RK_l_vs, vm2_RK_l_vs, w_RK_l_vs, ph_RK_l_vs, poin_RK_l_vs, sm1_Heun_l_vs, sm2_Heun_l_vs, vm1_Heun_l_vs,
                 vm2_Heun_l_vs, w_Heun_l_vs, ph_Heun_l_vs, poin_Heun_l_vs, sm1_E_nl_vs, sm2_E_nl_vs, vm1_E_nl_vs, vm2_E_nl_vs, w_E_nl_vs,
                 ph_E_nl_vs, poin_E_nl_vs, sm1_RK_nl_vs, sm2_RK_nl_vs, vm1_RK_nl_vs, vm2_RK_nl_vs, w_RK_nl_vs, ph_RK_nl_vs, poin_RK_nl_vs, sm1_Heun_nl_vs,
                 sm2_Heun_nl_vs, vm1_Heun_nl_vs, vm2_Heun_nl_vs, w_Heun_nl_vs, ph_Heun_nl_vs, poin_Heun_nl_vs);
-            Aus2.ShowDialog();
+            auswahl.ShowDialog();
         }
 
         /// <summary>

@@ -22,21 +22,21 @@ namespace UserInterface_01
         // Grundlegende Check-Box Definition für das Programm.
         private void Definition_CheckBox_Berechnung()
         {
-            CheckBox CheckBoxioFixed;
+            CheckBox CheckBoxPf;
             // Each of the six names must exist in pf.Controls and be a CheckBox; otherwise the
             // as-cast yields null and reading Checked throws a NullReferenceException.
-            CheckBoxioFixed = (pf.Controls["cbx_E_l"]) as CheckBox;
-            cbx_E_l_V.Checked = CheckBoxioFixed.Checked;
-            CheckBoxioFixed = (pf.Controls["cbx_RK_l"]) as CheckBox;
-            cbx_RK_l_V.Checked = CheckBoxioFixed.Checked;
-            CheckBoxioFixed = (pf.Controls["cbx_Heun_l"]) as CheckBox;
-            cbx_Heun_l_V.Checked = CheckBoxioFixed.Checked;
-            CheckBoxioFixed = (pf.Controls["cbx_E_nl"]) as CheckBox;
-            cbx_E_nl_V.Checked = CheckBoxioFixed.Checked;
-            CheckBoxioFixed = (pf.Controls["cbx_RK_nl"]) as CheckBox;
-            cbx_RK_nl_V.Checked = CheckBoxioFixed.Checked;
-            CheckBoxioFixed = (pf.Controls["cbx_Heun_nl"]) as CheckBox;
-            cbx_Heun_nl_V.Checked = CheckBoxioFixed.Checked;
+            CheckBoxPf = (pf.Controls["cbx_E_l"]) as CheckBox;
+            cbx_E_l_V.Checked = CheckBoxPf.Checked;
+            CheckBoxPf = (pf.Controls["cbx_RK_l"]) as CheckBox;
+            cbx_RK_l_V.Checked = CheckBoxPf.Checked;
+            CheckBoxPf = (pf.Controls["cbx_Heun_l"]) as CheckBox;
+            cbx_Heun_l_V.Checked = CheckBoxPf.Checked;
+            CheckBoxPf = (pf.Controls["cbx_E_nl"]) as CheckBox;
+            cbx_E_nl_V.Checked = CheckBoxPf.Checked;
+            CheckBoxPf = (pf.Controls["cbx_RK_nl"]) as CheckBox;
+            cbx_RK_nl_V.Checked = CheckBoxPf.Checked;
+            CheckBoxPf = (pf.Controls["cbx_Heun_nl"]) as CheckBox;
+            cbx_Heun_nl_V.Checked = CheckBoxPf.Checked;
         }
 
         // Anpassung der Anzahl der Charts durch die Check-Boxen der Verfahren.
