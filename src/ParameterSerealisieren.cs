@@ -103,7 +103,7 @@ namespace UserInterface_01
         public ParameterSerealisieren()
         {
 			M1 = 0;
-			M1 = 0;
+			M2 = 0;
 			C1 = 0;
 			C2 = 0;
 			CNL = 0;

@@ -272,12 +272,6 @@ namespace UserInterface_01
                 // FileMode.Create replaces any existing file at filename with the newly serialized
                 // contents.
                 FileStream fs = new FileStream(filename, FileMode.Create);
-                XmlWriter writer = XmlWriter.Create(fs, new XmlWriterSettings()
-                {
-                    Indent = true,
-                    IndentChars = ("  "),
-                    CloseOutput = true
-                });
                 serializer.WriteObject(fs, ps);
                 fs.Close();
 
