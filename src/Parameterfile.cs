@@ -35,8 +35,8 @@ namespace UserInterface_01
         /// </summary>
         public int n;
         /// <summary>
-        /// Solver flags, one per checkbox. Laden copies them from the file; the save paths set a
-        /// flag to true when its box is checked and leave it unchanged otherwise.
+        /// Solver flags, one per checkbox. Laden copies them from the file; the save paths set each
+        /// from its box.
         /// </summary>
         public bool e_l, rk_l, heun_l, e_nl, rk_nl, heun_nl;
 
@@ -235,33 +235,6 @@ namespace UserInterface_01
             z3 = Convert.ToDouble(numv1.Value);
             z4 = Convert.ToDouble(numv2.Value);
 
-            // Repeats the flag update for the member fields; only true is assigned here.
-            if (cbx_E_l.Checked)
-            {
-                e_l = true;
-            }
-            if (cbx_RK_l.Checked)
-            {
-                rk_l = true;
-            }
-            if (cbx_Heun_l.Checked)
-            {
-                heun_l = true;
-            }
-
-            if (cbx_E_nl.Checked)
-            {
-                e_nl = true;
-            }
-            if (cbx_RK_nl.Checked)
-            {
-                rk_nl = true;
-            }
-            if (cbx_Heun_nl.Checked)
-            {
-                heun_nl = true;
-            }
-
             // Without a prior Laden or SpeichernUnter nothing is written, and the menu handler
             // then shows a hint.
             if (dateiBekannt == true)
@@ -350,32 +323,6 @@ namespace UserInterface_01
                 z2 = Convert.ToDouble(nums2.Value);
                 z3 = Convert.ToDouble(numv1.Value);
                 z4 = Convert.ToDouble(numv2.Value);
-
-                if (cbx_E_l.Checked)
-                {
-                    e_l = true;
-                }
-                if (cbx_RK_l.Checked)
-                {
-                    rk_l = true;
-                }
-                if (cbx_Heun_l.Checked)
-                {
-                    heun_l = true;
-                }
-
-                if (cbx_E_nl.Checked)
-                {
-                    e_nl = true;
-                }
-                if (cbx_RK_nl.Checked)
-                {
-                    rk_nl = true;
-                }
-                if (cbx_Heun_nl.Checked)
-                {
-                    heun_nl = true;
-                }
 
                  // Only a confirmed save writes a file; a cancel leaves writer null.
                  if (sfd.ShowDialog() == DialogResult.OK)
