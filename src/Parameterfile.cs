@@ -954,6 +954,9 @@ namespace UserInterface_01
                 // above.
                 v = new Visualisierung2(this, Eingaben1, zaehler_pf);
                 v.ShowDialog();
+                // The results window hid this form; closing it, not only hiding it, lets Mono enable
+                // the main menu again, as .NET does when a dialog is hidden.
+                if (!Visible) Close();
             }
             //ansonsten Fehlermeldung
             else if (cbx_E_l.Checked == false && cbx_RK_l.Checked == false && cbx_Heun_l.Checked == false && cbx_E_nl.Checked == false && cbx_RK_nl.Checked == false && cbx_Heun_nl.Checked == false)

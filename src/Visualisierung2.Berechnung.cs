@@ -800,15 +800,16 @@ namespace UserInterface_01
         }
 
         /// <summary>
-        /// On Yes, pf is closed before this form.
+        /// On Yes, this form is closed before pf: while this form is open, pf is disabled and Mono
+        /// ignores its Close.
         /// </summary>
         private void zumHauptmenüToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you want back to Main Menu?", "Close", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                pf.Close();
                 Close();
+                pf.Close();
             }
         }
 

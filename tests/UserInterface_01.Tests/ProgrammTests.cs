@@ -43,6 +43,8 @@ namespace UserInterface_01.Tests
             Parameterfile pf = null;
             Hilfe.Beantworten(() => Hilfe.Rufe(hm, "neuToolStripMenuItem_Click"), f =>
             {
+                // Results closed by their frame: the main menu takes over again.
+                if (f is Visualisierung2) { Hilfe.Warten(300); f.Close(); return; }
                 pf = (Parameterfile)f;
                 Assert.AreEqual(100m, Zahl(pf, "numm1").Value);
                 Assert.AreEqual(22500m, Zahl(pf, "numc1").Value);
@@ -65,9 +67,13 @@ namespace UserInterface_01.Tests
                 Hilfe.Rufe(pf, "zurücksetzenToolStripMenuItem_Click");
                 Assert.AreEqual(100m, Zahl(pf, "numm1").Value);
                 Assert.AreEqual(10m, Zahl(pf, "numm2").Value);
-                pf.DialogResult = DialogResult.Cancel;
+                ((CheckBox)pf.Controls["cbx_E_l"]).Checked = true;
+                Zahl(pf, "numt").Value = 1;
+                pf.BeginInvoke((Action)(() => Hilfe.Rufe(pf, "BtnBerechnen_Click")));
             });
             Assert.IsNotNull(pf);
+            Assert.IsTrue(hm.Enabled);
+            Assert.IsFalse(pf.Visible);
         }
 
         [Test]
@@ -112,21 +118,26 @@ namespace UserInterface_01.Tests
             Hilfe.Beantworten(() => Hilfe.Rufe(pf, "SpeichernUnterToolStripMenuItem_Click"), f => Hilfe.Datei(f, datei));
 
             Visualisierung2 vs = null;
+            bool parameterOffen = false;
             var hm = new Hauptmenü();
+            hm.Show();
             Hilfe.Beantworten(() => Hilfe.Rufe(hm, "ProjektladenToolStripMenuItem_Click"), f =>
             {
                 if (f is Visualisierung2)
                 {
                     vs = (Visualisierung2)f;
                     Hilfe.Warten(300);
-                    vs.Close();
-                    Hilfe.Feld<Parameterfile>(vs, "pf").DialogResult = DialogResult.Cancel;
+                    Hilfe.Beantworten(() => Hilfe.Rufe(vs, "zumHauptmenüToolStripMenuItem_Click"), g => Hilfe.Knopf(g, DialogResult.Yes));
                 }
-                else if (!(f is Parameterfile)) Hilfe.Datei(f, datei);
+                else if (f is Parameterfile) { parameterOffen = true; f.DialogResult = DialogResult.Cancel; }
+                else Hilfe.Datei(f, datei);
             });
             Assert.IsNotNull(vs);
             Assert.AreEqual(1, vs.Eingaben1.tend);
             Assert.IsTrue(vs.E_l);
+            // Back to the main menu: no parameter form is left and the main menu answers again.
+            Assert.IsFalse(parameterOffen);
+            Assert.IsTrue(hm.Enabled);
         }
 
         [Test]
